@@ -23,7 +23,7 @@ namespace WpfApplication1
             if (ic != null)
             {
                 if (null != ic.CurrentItem)
-                    this.textBlock.Text = (sender as ItemCollection).CurrentItem.ToString();
+                    this.textBlock.Text = ic.CurrentItem.ToString();
                 else
                     this.textBlock.Text = "null";
                 // Null current item clears the maximized tile; together with TilesStateChanged
